@@ -1,0 +1,7 @@
+namespace Veldetor.ScreenSaver.Common.Models.Types
+{
+    public enum AnimationType
+    {
+        OneStage
+    }
+}
